@@ -169,7 +169,7 @@ namespace ScanSwift
                 try
                 {
                     // Save and store the QR Code
-                    QR_Code_Image.Image.Save(saveFile.FileName + Properties.Resources.File_Save_Dialog_Png_Format_File);
+                    QR_Code_Image.Image.Save(System.IO.Path.ChangeExtension(saveFile.FileName, Properties.Resources.File_Save_Dialog_Png_Format_File));
                 }
                 catch
                 {
