@@ -111,8 +111,8 @@ namespace ScanSwift
             var filenames = (string[])e.Data.GetData(DataFormats.FileDrop);
             if (filenames == null || filenames.Length == 0)
                 return;
-            // The name is lowercased so the extension check ignores case. The lowercased path is
-            // also the one opened.
+            // The name is lowercased so the extension check ignores case. The path is opened as
+            // it was dropped.
             string fileName = filenames[0].ToLower();
             if (fileName.EndsWith(Properties.Resources.Input_File_Jpg) ||
                 fileName.EndsWith(Properties.Resources.Input_File_Jpeg) ||
@@ -120,7 +120,7 @@ namespace ScanSwift
                 fileName.EndsWith(Properties.Resources.Input_File_Gif))
             {
                 // Load the image from the drag and drop folder path
-                logoPictureBox.Image = System.Drawing.Image.FromFile(fileName);
+                logoPictureBox.Image = System.Drawing.Image.FromFile(filenames[0]);
                 // On success the hint label stays hidden, because DragEnter already hid it.
                 return;
             }

@@ -65,8 +65,8 @@ namespace ScanSwift
             // message.
             if (filenames == null || filenames.Length == 0)
                 return;
-            // The name is lowercased for the case-insensitive extension check, and the lowercased
-            // path is the one loaded.
+            // The name is lowercased for the case-insensitive extension check, and the path is
+            // loaded as it was dropped.
             string fileName = filenames[0].ToLower();
             if (fileName.EndsWith(Properties.Resources.Input_File_Jpg) ||
                 fileName.EndsWith(Properties.Resources.Input_File_Jpeg) ||
@@ -74,7 +74,7 @@ namespace ScanSwift
                 fileName.EndsWith(Properties.Resources.Input_File_Gif))
             {
                 // Load the image from the drag and drop folder path
-                Code_Display_PictureBox.Image = Image.FromFile(fileName);
+                Code_Display_PictureBox.Image = Image.FromFile(filenames[0]);
                 // A successful drop keeps the hint hidden, since DragEnter already hid it. Reading
                 // the code still needs the Read button.
                 return;
