@@ -43,6 +43,18 @@ namespace ScanSwift.Tests
         }
 
         /// <summary>
+        /// Drags a text file over the picture box and drops it there, and returns the title of
+        /// the message box that the drop opens.
+        /// </summary>
+        public static string DropTextFile(Form form, string dragEnterHandler, string dragDropHandler)
+        {
+            string text = Path.Combine(Path.GetTempPath(), "notes.txt");
+            File.WriteAllText(text, "not an image");
+            Handle(form, dragEnterHandler, DropFile(text));
+            return MessageBoxTitle(() => Handle(form, dragDropHandler, DropFile(text)));
+        }
+
+        /// <summary>
         /// Runs the action, closes the message box it opens and returns that box's title, or null
         /// when none opened.
         /// </summary>

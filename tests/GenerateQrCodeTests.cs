@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -52,11 +51,7 @@ namespace ScanSwift.Tests
                 Handle(form, "LogoPictureBox_DragDrop", DropFile(SaveImage(Filled(Color.Red), "Logo.PNG")));
                 Assert.NotNull(logo.Image);
 
-                string text = Path.Combine(Path.GetTempPath(), "notes.txt");
-                File.WriteAllText(text, "not an image");
-                Handle(form, "LogoPictureBox_DragEnter", DropFile(text));
-                Assert.Equal("Wrong File Format",
-                    MessageBoxTitle(() => Handle(form, "LogoPictureBox_DragDrop", DropFile(text))));
+                Assert.Equal("Wrong File Format", DropTextFile(form, "LogoPictureBox_DragEnter", "LogoPictureBox_DragDrop"));
                 Assert.True(hint.Visible);
             }
         }

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using QRCoder;
 using Xunit;
@@ -28,11 +27,7 @@ namespace ScanSwift.Tests
                 Handle(form, "Code_Display_PictureBox_DragDrop", DropFile(SaveImage(QrCode("dropped"), "Code.PNG")));
                 Assert.NotNull(picture.Image);
 
-                string text = Path.Combine(Path.GetTempPath(), "notes.txt");
-                File.WriteAllText(text, "not an image");
-                Handle(form, "Code_Display_PictureBox_DragEnter", DropFile(text));
-                Assert.Equal("Wrong File Format",
-                    MessageBoxTitle(() => Handle(form, "Code_Display_PictureBox_DragDrop", DropFile(text))));
+                Assert.Equal("Wrong File Format", DropTextFile(form, "Code_Display_PictureBox_DragEnter", "Code_Display_PictureBox_DragDrop"));
                 Assert.True(hint.Visible);
             }
         }
