@@ -82,7 +82,9 @@ namespace ScanSwift
             if ( dlg.ShowDialog()== DialogResult.OK)
             {
                 // Load the image and assign it as a logo
+                Image oldLogo = logoPictureBox.Image;
                 logoPictureBox.Image = System.Drawing.Image.FromFile(dlg.FileName);
+                oldLogo?.Dispose();
                 // Once a logo is shown, the drag-and-drop hint is hidden so it does not sit over
                 // the image.
                 logoSelection.Hide();
@@ -96,7 +98,9 @@ namespace ScanSwift
         /// <param name="e"></param>
         private void RemoveLogo_Click(object sender, EventArgs e)
         {
+            Image oldLogo = logoPictureBox.Image;
             logoPictureBox.Image = null;
+            oldLogo?.Dispose();
             logoSelection.Show();
         }
 
@@ -120,7 +124,9 @@ namespace ScanSwift
                 fileName.EndsWith(Properties.Resources.Input_File_Gif))
             {
                 // Load the image from the drag and drop folder path
+                Image oldLogo = logoPictureBox.Image;
                 logoPictureBox.Image = System.Drawing.Image.FromFile(filenames[0]);
+                oldLogo?.Dispose();
                 // On success the hint label stays hidden, because DragEnter already hid it.
                 return;
             }

@@ -35,7 +35,9 @@ namespace ScanSwift
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 // Load the image and display it
+                Image oldImage = Code_Display_PictureBox.Image;
                 Code_Display_PictureBox.Image = Image.FromFile(dlg.FileName);
+                oldImage?.Dispose();
                 Drag_and_Drop_Label.Hide();
             }
         }
@@ -47,8 +49,10 @@ namespace ScanSwift
         /// <param name="e"></param>
         private void Clear_Button_Click(object sender, EventArgs e)
         {
-            // Clearing sets the image to null but does not dispose it.
+            // Clearing sets the image to null and then disposes it, which releases its file.
+            Image oldImage = Code_Display_PictureBox.Image;
             Code_Display_PictureBox.Image = null;
+            oldImage?.Dispose();
             Main_Output_Text.Text = string.Empty;
             Drag_and_Drop_Label.Show();
         }
@@ -74,7 +78,9 @@ namespace ScanSwift
                 fileName.EndsWith(Properties.Resources.Input_File_Gif))
             {
                 // Load the image from the drag and drop folder path
+                Image oldImage = Code_Display_PictureBox.Image;
                 Code_Display_PictureBox.Image = Image.FromFile(filenames[0]);
+                oldImage?.Dispose();
                 // A successful drop keeps the hint hidden, since DragEnter already hid it. Reading
                 // the code still needs the Read button.
                 return;
