@@ -113,8 +113,14 @@ namespace ScanSwift
         {
             // Only the first dropped file is used, and extra files are ignored.
             var filenames = (string[])e.Data.GetData(DataFormats.FileDrop);
+            // A drop with no file list is ignored, but the hint that DragEnter hid is shown again
+            // while no logo is shown.
             if (filenames == null || filenames.Length == 0)
+            {
+                if (logoPictureBox.Image == null)
+                    logoSelection.Show();
                 return;
+            }
             // The name is lowercased so the extension check ignores case. The path is opened as
             // it was dropped.
             string fileName = filenames[0].ToLower();

@@ -66,9 +66,13 @@ namespace ScanSwift
         {
             var filenames = (string[])e.Data.GetData(DataFormats.FileDrop);
             // A drop that carries no file list, such as dragged text, is ignored without any
-            // message.
+            // message. DragEnter hid the hint, so it is shown again while no image is shown.
             if (filenames == null || filenames.Length == 0)
+            {
+                if (Code_Display_PictureBox.Image == null)
+                    Drag_and_Drop_Label.Show();
                 return;
+            }
             // The name is lowercased for the case-insensitive extension check, and the path is
             // loaded as it was dropped.
             string fileName = filenames[0].ToLower();
