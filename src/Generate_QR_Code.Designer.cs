@@ -33,13 +33,13 @@ namespace ScanSwift
             this.ui_Input = new System.Windows.Forms.TextBox();
             this.generate_Button = new System.Windows.Forms.Button();
             this.save_Button = new System.Windows.Forms.Button();
-            this.pick_Device_Button = new System.Windows.Forms.Button();
-            this.device_Panel = new System.Windows.Forms.Panel();
+            this.pick_Dark_Button = new System.Windows.Forms.Button();
+            this.dark_Panel = new System.Windows.Forms.Panel();
             this.pick_Background_Button = new System.Windows.Forms.Button();
             this.background_Panel = new System.Windows.Forms.Panel();
             this.select_Logo_Button = new System.Windows.Forms.Button();
             this.logoPictureBox = new System.Windows.Forms.PictureBox();
-            this.deviceColorLabel = new System.Windows.Forms.Label();
+            this.darkColorLabel = new System.Windows.Forms.Label();
             this.LogoLabel = new System.Windows.Forms.Label();
             this.removeLogo = new System.Windows.Forms.Button();
             this.characterLimitLabel = new System.Windows.Forms.Label();
@@ -95,26 +95,26 @@ namespace ScanSwift
             this.save_Button.UseVisualStyleBackColor = true;
             this.save_Button.Click += new System.EventHandler(this.Save_Button_Click);
             // 
-            // pick_Device_Button
+            // pick_Dark_Button
             // 
-            this.pick_Device_Button.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.pick_Device_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.pick_Device_Button.ForeColor = System.Drawing.Color.White;
-            this.pick_Device_Button.Location = new System.Drawing.Point(68, 267);
-            this.pick_Device_Button.Name = "pick_Device_Button";
-            this.pick_Device_Button.Size = new System.Drawing.Size(114, 23);
-            this.pick_Device_Button.TabIndex = 5;
-            this.pick_Device_Button.Text = "QR Code Color";
-            this.pick_Device_Button.UseVisualStyleBackColor = true;
-            this.pick_Device_Button.Click += new System.EventHandler(this.Pick_Device_Button_Click);
+            this.pick_Dark_Button.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.pick_Dark_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.pick_Dark_Button.ForeColor = System.Drawing.Color.White;
+            this.pick_Dark_Button.Location = new System.Drawing.Point(68, 267);
+            this.pick_Dark_Button.Name = "pick_Dark_Button";
+            this.pick_Dark_Button.Size = new System.Drawing.Size(114, 23);
+            this.pick_Dark_Button.TabIndex = 5;
+            this.pick_Dark_Button.Text = "QR Code Color";
+            this.pick_Dark_Button.UseVisualStyleBackColor = true;
+            this.pick_Dark_Button.Click += new System.EventHandler(this.Pick_Dark_Button_Click);
             // 
-            // device_Panel
+            // dark_Panel
             // 
-            this.device_Panel.BackColor = System.Drawing.Color.Black;
-            this.device_Panel.Location = new System.Drawing.Point(32, 267);
-            this.device_Panel.Name = "device_Panel";
-            this.device_Panel.Size = new System.Drawing.Size(30, 23);
-            this.device_Panel.TabIndex = 6;
+            this.dark_Panel.BackColor = System.Drawing.Color.Black;
+            this.dark_Panel.Location = new System.Drawing.Point(32, 267);
+            this.dark_Panel.Name = "dark_Panel";
+            this.dark_Panel.Size = new System.Drawing.Size(30, 23);
+            this.dark_Panel.TabIndex = 6;
             // 
             // pick_Background_Button
             // 
@@ -162,15 +162,15 @@ namespace ScanSwift
             this.logoPictureBox.DragDrop += new System.Windows.Forms.DragEventHandler(this.LogoPictureBox_DragDrop);
             this.logoPictureBox.DragEnter += new System.Windows.Forms.DragEventHandler(this.LogoPictureBox_DragEnter);
             // 
-            // deviceColorLabel
+            // darkColorLabel
             // 
-            this.deviceColorLabel.AutoSize = true;
-            this.deviceColorLabel.ForeColor = System.Drawing.Color.White;
-            this.deviceColorLabel.Location = new System.Drawing.Point(29, 247);
-            this.deviceColorLabel.Name = "deviceColorLabel";
-            this.deviceColorLabel.Size = new System.Drawing.Size(106, 13);
-            this.deviceColorLabel.TabIndex = 12;
-            this.deviceColorLabel.Text = "QR Code device color";
+            this.darkColorLabel.AutoSize = true;
+            this.darkColorLabel.ForeColor = System.Drawing.Color.White;
+            this.darkColorLabel.Location = new System.Drawing.Point(29, 247);
+            this.darkColorLabel.Name = "darkColorLabel";
+            this.darkColorLabel.Size = new System.Drawing.Size(106, 13);
+            this.darkColorLabel.TabIndex = 12;
+            this.darkColorLabel.Text = "QR Code device color";
             // 
             // LogoLabel
             // 
@@ -225,13 +225,13 @@ namespace ScanSwift
             this.Controls.Add(this.characterLimitLabel);
             this.Controls.Add(this.removeLogo);
             this.Controls.Add(this.LogoLabel);
-            this.Controls.Add(this.deviceColorLabel);
+            this.Controls.Add(this.darkColorLabel);
             this.Controls.Add(this.logoPictureBox);
             this.Controls.Add(this.select_Logo_Button);
             this.Controls.Add(this.background_Panel);
             this.Controls.Add(this.pick_Background_Button);
-            this.Controls.Add(this.device_Panel);
-            this.Controls.Add(this.pick_Device_Button);
+            this.Controls.Add(this.dark_Panel);
+            this.Controls.Add(this.pick_Dark_Button);
             this.Controls.Add(this.save_Button);
             this.Controls.Add(this.generate_Button);
             this.Controls.Add(this.ui_Input);
@@ -258,13 +258,13 @@ namespace ScanSwift
         private System.Windows.Forms.TextBox ui_Input;
         private System.Windows.Forms.Button generate_Button;
         private System.Windows.Forms.Button save_Button;
-        private System.Windows.Forms.Button pick_Device_Button;
-        private System.Windows.Forms.Panel device_Panel;
+        private System.Windows.Forms.Button pick_Dark_Button;
+        private System.Windows.Forms.Panel dark_Panel;
         private System.Windows.Forms.Button pick_Background_Button;
         private System.Windows.Forms.Panel background_Panel;
         private System.Windows.Forms.Button select_Logo_Button;
         private System.Windows.Forms.PictureBox logoPictureBox;
-        private System.Windows.Forms.Label deviceColorLabel;
+        private System.Windows.Forms.Label darkColorLabel;
         private System.Windows.Forms.Label LogoLabel;
         private System.Windows.Forms.Button removeLogo;
         private System.Windows.Forms.Label characterLimitLabel;

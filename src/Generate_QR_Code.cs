@@ -41,22 +41,22 @@ namespace ScanSwift
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Pick_Device_Button_Click(object sender, EventArgs e)
+        private void Pick_Dark_Button_Click(object sender, EventArgs e)
         {
             ColorDialog dlg = new ColorDialog();
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                device_Panel.BackColor = dlg.Color;
+                dark_Panel.BackColor = dlg.Color;
             }
         }
 
         /// <summary>
-        /// Loads the QR Code device panel color
+        /// Loads the QR Code dark panel color
         /// </summary>
         /// <returns></returns>
-        private Color LoadQRcodeDeviceColor()
+        private Color LoadQRcodeDarkColor()
         {
-            return device_Panel.BackColor;
+            return dark_Panel.BackColor;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace ScanSwift
             // is pressed again.
             QR_Code_Image.Image = code.GetGraphic(Properties.Resources.
                 Generat_QR_Code_Get_Graphic_Pixels_Per_Module_Parameter,
-                LoadQRcodeDeviceColor(),
+                LoadQRcodeDarkColor(),
                 LoadBackgroundColor(),
                 (Bitmap)logoPictureBox.Image,
                 Properties.Resources.Generate_QR_Code_Get_Graphic_Logo_Size_Parameter,

@@ -25,7 +25,7 @@ namespace ScanSwift.Tests
                 form.Show();
                 Control<TextBox>(form, "ui_Input").Text = "https://example.org/scan?id=42";
                 Control<Panel>(form, "background_Panel").BackColor = Color.Yellow;
-                Control<Panel>(form, "device_Panel").BackColor = Color.DarkBlue;
+                Control<Panel>(form, "dark_Panel").BackColor = Color.DarkBlue;
                 Control<PictureBox>(form, "logoPictureBox").Image = Filled(Color.Red);
 
                 Handle(form, "Generate_Button_Click");
