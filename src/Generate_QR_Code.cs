@@ -137,7 +137,7 @@ namespace ScanSwift
                 return;
             }
             // Outputs an error using messagebox if wrong file format is inputted
-            string messageboxMessage = Properties.Resources.Input_File_Format_Message_Box_Messsage;
+            string messageboxMessage = Properties.Resources.Input_File_Format_Message_Box_Message;
             string messageboxTitle = Properties.Resources.Input_File_Format_Message_Box_Title;
             MessageBoxButtons button = MessageBoxButtons.OK;
             MessageBoxIcon icon = MessageBoxIcon.Error;
@@ -212,7 +212,7 @@ namespace ScanSwift
             // only place the chosen colours are kept. Picking a colour does nothing until Generate
             // is pressed again.
             QR_Code_Image.Image = code.GetGraphic(Properties.Resources.
-                Generat_QR_Code_Get_Graphic_Pixels_Per_Module_Parameter,
+                Generate_QR_Code_Get_Graphic_Pixels_Per_Module_Parameter,
                 LoadQRcodeDarkColor(),
                 LoadBackgroundColor(),
                 (Bitmap)logoPictureBox.Image,

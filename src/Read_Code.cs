@@ -90,7 +90,7 @@ namespace ScanSwift
                 return;
             }
             // Outputs an error using messagebox if wrong file format is inputted
-            string messageboxMessage = Properties.Resources.Input_File_Format_Message_Box_Messsage;
+            string messageboxMessage = Properties.Resources.Input_File_Format_Message_Box_Message;
             string messageboxTitle = Properties.Resources.Input_File_Format_Message_Box_Title;
             MessageBoxButtons button = MessageBoxButtons.OK;
             MessageBoxIcon icon = MessageBoxIcon.Error;
@@ -136,7 +136,7 @@ namespace ScanSwift
                 else
                 {
                     string messageboxMessage = Properties.Resources.Read_QR_Code_Null_Message_Box_Message;
-                    string messageboxTitle = Properties.Resources.Read_QR_Code_Null_Message_Box_Messsage;
+                    string messageboxTitle = Properties.Resources.Read_QR_Code_Null_Message_Box_Title;
                     MessageBoxButtons button = MessageBoxButtons.OK;
                     MessageBoxIcon icon = MessageBoxIcon.Information;
                     MessageBox.Show(messageboxMessage, messageboxTitle, button, icon);
