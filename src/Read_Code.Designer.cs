@@ -1,5 +1,3 @@
-using ScanSwift;
-
 namespace ScanSwift
 {
     partial class Read_Code
